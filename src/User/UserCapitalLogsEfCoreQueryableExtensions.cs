@@ -1,0 +1,30 @@
+using System.Linq;
+using System.Linq.Expressions;
+using QuaviNia.XTime.Module;
+using Microsoft.EntityFrameworkCore;
+using Volo.Abp.EntityFrameworkCore;
+using QuaviNia.XTime.Site.EntityFrameworkCore;
+using Volo.Abp.Uow;
+using Volo.Abp.Ddd.Application.Dtos;
+using System.Linq.Dynamic.Core;
+using Volo.Abp.Identity;
+using Guids;
+
+namespace QuaviNia.XTime.Site.User;
+
+public static class UserCapitalLogsEfCoreQueryableExtensions
+{
+    /// <summary>
+    /// Hook for eager-loading money-log relations. With include false the query is returned as is.
+    /// Includes go after the guard.
+    /// </summary>
+    public static IQueryable<UserCapitalLogs> IncludeDetails(this IQueryable<UserCapitalLogs> queryable, bool include = true)
+    {
+        if (!include)
+        {
+            return queryable;
+        }
+
+        return queryable;
+    }
+}
