@@ -1,0 +1,8 @@
+using System;
+using Volo.Abp.Domain.Repositories;
+
+namespace QuaviNia.XTime.Site.Site;
+
+public interface IBrandsRepository : IRepository<Brands, Guid>
+{
+}

@@ -1,0 +1,8 @@
+using Volo.Abp.Domain.Repositories;
+using Volo.Abp.Identity;
+
+namespace QuaviNia.XTime.Site.User;
+
+public interface IIdentityUserRoleRepository : IRepository<IdentityUserRole>
+{
+}

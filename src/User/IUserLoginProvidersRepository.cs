@@ -1,0 +1,8 @@
+using System;
+using Volo.Abp.Domain.Repositories;
+
+namespace QuaviNia.XTime.Site.User;
+
+public interface IUserLoginProvidersRepository : IRepository<UserLoginProviders, Guid>
+{
+}
